@@ -155,6 +155,49 @@ namespace SELRIVEX.webservices.announcements {
     }
     
     /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.example/webservices/")]
+    public class Course {
+        
+        private string codeField;
+        
+        private string nameField;
+        
+        private string feedUrlField;
+        
+        /// <remarks/>
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FeedUrl {
+            get {
+                return this.feedUrlField;
+            }
+            set {
+                this.feedUrlField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.example/webservices/")]
     public enum AnnouncementCategory {
         
