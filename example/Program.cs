@@ -17,6 +17,19 @@ namespace Example {
             foreach (SELRIVEX.webservices.schedule.Appointment lecture in schedule.GetLecturesFromIcal("alice", new DateTime(2026, 12, 14))) {
                 Console.WriteLine("alice, 2026-12-14: " + lecture.Title + " in " + lecture.Room + " at " + lecture.StartHour + ":" + lecture.StartMinute.ToString("00"));
             }
+            
+            SELRIVEX.webservices.announcements.AnnouncementService announcements = new SELRIVEX.webservices.announcements.AnnouncementService();
+            announcements.Url = baseUrl + "AnnouncementService.asmx";
+            foreach (SELRIVEX.webservices.announcements.Announcement announcement in announcements.GetAnnouncements("alice", new[] {"CS101", "MA101"}, 7)) {
+                Console.WriteLine("Announcement for " + announcement.Course + ": " + announcement.Title + " (" + announcement.Category + ")");
+            }
+            
+            SELRIVEX.webservices.location.LocationService location = new SELRIVEX.webservices.location.LocationService();
+            location.Url = baseUrl + "LocationService.asmx";
+            SELRIVEX.webservices.location.Signal[] signals = {new SELRIVEX.webservices.location.Signal {bssid = "bb", ssid = "campus", rssi = -48}};
+            foreach (SELRIVEX.webservices.location.Location hall in location.GetNearbyLocations(SELRIVEX.webservices.location.LocationTypes.Lecture_Hall, signals, 2)) {
+                Console.WriteLine("Nearby: " + hall.Name + ", distance " + hall.DistanceFromCurrent.ToString("0.0"));
+            }
         }
     }
 }
