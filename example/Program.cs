@@ -17,6 +17,13 @@ namespace Example {
             foreach (SELRIVEX.webservices.schedule.Appointment lecture in schedule.GetLecturesFromIcal("alice", new DateTime(2026, 12, 14))) {
                 Console.WriteLine("alice, 2026-12-14: " + lecture.Title + " in " + lecture.Room + " at " + lecture.StartHour + ":" + lecture.StartMinute.ToString("00"));
             }
+            
+            SynoTix.WMSWeb.WebService1 wms = new SynoTix.WMSWeb.WebService1();
+            wms.Url = baseUrl + "WebService1.asmx";
+            string sourceBillNo = "", typeName = "", supName = "", deptName = "", errMsg = "";
+            long supID = 0, deptID = 0;
+            bool found = wms.set_SavePonderationBillMain_Temp_Source_SourceBillType(0, "WB1", "1201", "BC-A1", "1", ref sourceBillNo, ref typeName, ref supID, ref supName, ref deptID, ref deptName, ref errMsg);
+            Console.WriteLine("Barcode BC-A1: " + (found ? typeName + " " + sourceBillNo + ", supplier " + supName + ", department " + deptName : errMsg));
         }
     }
 }

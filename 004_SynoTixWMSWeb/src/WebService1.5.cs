@@ -55,15 +55,15 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// If no handler is attached in fw, the result is dropped without notice, including any
-        /// error the call raised.
+        /// If no handler is attached to set_SavePonderationBillMain_Temp_SourceCompleted, the result
+        /// is dropped without notice, including any error the call raised.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_SourceOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_SourceCompleted != null)) {
                 // The args carry either Results or an Error. When Error or Cancelled is set,
                 // reading the typed result from the event args throws instead of giving a value.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new set_SavePonderationBillMain_Temp_SourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_SourceCompleted(this, new set_SavePonderationBillMain_Temp_SourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,13 +114,13 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// The handler in fx receives the wrapped results. With no handler attached, the completion
-        /// is ignored.
+        /// The handler on the Completed event receives the wrapped results. With no handler
+        /// attached, the completion is ignored.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_CheckStcokOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_CheckStcokCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new set_SavePonderationBillMain_Temp_CheckStcokCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_CheckStcokCompleted(this, new set_SavePonderationBillMain_Temp_CheckStcokCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,12 +171,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When fy is null, the result and any error are discarded.
+        /// With no handler on the Completed event, the result and any error are discarded.
         /// </summary>
         private void Onset_SavePonderationBillMain_Aduit_Temp_Source_FastOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.set_SavePonderationBillMain_Aduit_Temp_Source_FastCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new set_SavePonderationBillMain_Aduit_Temp_Source_FastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Aduit_Temp_Source_FastCompleted(this, new set_SavePonderationBillMain_Aduit_Temp_Source_FastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,12 +227,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When fz is null, the completion is dropped.
+        /// With no handler on the Completed event, the completion is dropped.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_FastOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_FastCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new set_SavePonderationBillMain_Temp_Source_FastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_FastCompleted(this, new set_SavePonderationBillMain_Temp_Source_FastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,12 +289,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When ga is null, the result is not delivered anywhere.
+        /// With no handler on the Completed event, the result is not delivered anywhere.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_MateOutOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_MateOutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new set_SavePonderationBillMain_Temp_Source_MateOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_MateOutCompleted(this, new set_SavePonderationBillMain_Temp_Source_MateOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,12 +369,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When gb is null, the derived supplier and department values are lost.
+        /// With no handler on the Completed event, the derived supplier and department values are lost.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_SourceBillTypeOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompleted(this, new set_SavePonderationBillMain_Temp_Source_SourceBillTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,12 +422,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When gc is null, the completion is ignored.
+        /// With no handler on the Completed event, the completion is ignored.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_Fast_CLDOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_Fast_CLDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new set_SavePonderationBillMain_Temp_Source_Fast_CLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_Fast_CLDCompleted(this, new set_SavePonderationBillMain_Temp_Source_Fast_CLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,12 +474,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When gd is null, the completion is ignored.
+        /// With no handler on the Completed event, the completion is ignored.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_Fast_CLD_CGOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_Fast_CLD_CGCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new set_SavePonderationBillMain_Temp_Source_Fast_CLD_CGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_Fast_CLD_CGCompleted(this, new set_SavePonderationBillMain_Temp_Source_Fast_CLD_CGCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,12 +534,12 @@ namespace SynoTix.WMSWeb {
         }
         
         /// <summary>
-        /// When ge is null, the completion is ignored.
+        /// With no handler on the Completed event, the completion is ignored.
         /// </summary>
         private void Onset_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompleted(this, new set_SavePonderationBillMain_Temp_Source_Fast_ChangeBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,6 +570,28 @@ namespace SynoTix.WMSWeb {
         /// </summary>
         public void set_SavePonderationBillMain_Temp_Source_Fast_FIFOAsync(long sNewInterID, string sNewBillNo, string sNewBillType, string sSourceBillNo, string sSourceBillType, long sHWHID, string sRedBlueflag, string sErrMsg) {
             this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOAsync(sNewInterID, sNewBillNo, sNewBillType, sSourceBillNo, sSourceBillType, sHWHID, sRedBlueflag, sErrMsg, null);
+        }
+        
+        public void set_SavePonderationBillMain_Temp_Source_Fast_FIFOAsync(long sNewInterID, string sNewBillNo, string sNewBillType, string sSourceBillNo, string sSourceBillType, long sHWHID, string sRedBlueflag, string sErrMsg, object userState) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOOperationCompleted == null)) {
+                this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOOperationCompleted = new System.Threading.SendOrPostCallback(this.Onset_SavePonderationBillMain_Temp_Source_Fast_FIFOOperationCompleted);
+            }
+            this.InvokeAsync("set_SavePonderationBillMain_Temp_Source_Fast_FIFO", new object[] {
+                        sNewInterID,
+                        sNewBillNo,
+                        sNewBillType,
+                        sSourceBillNo,
+                        sSourceBillType,
+                        sHWHID,
+                        sRedBlueflag,
+                        sErrMsg}, this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOOperationCompleted, userState);
+        }
+        
+        private void Onset_SavePonderationBillMain_Temp_Source_Fast_FIFOOperationCompleted(object arg) {
+            if ((this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.set_SavePonderationBillMain_Temp_Source_Fast_FIFOCompleted(this, new set_SavePonderationBillMain_Temp_Source_Fast_FIFOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }
