@@ -1,6 +1,7 @@
 namespace Example {
     using System;
     using System.Linq;
+    using WindowsApplication2.localhost;
     
     /// <summary>
     /// Points the BackEnd proxies at a running server (the stand-ins by default) and prints what comes back.
@@ -17,6 +18,17 @@ namespace Example {
             foreach (SELRIVEX.webservices.schedule.Appointment lecture in schedule.GetLecturesFromIcal("alice", new DateTime(2026, 12, 14))) {
                 Console.WriteLine("alice, 2026-12-14: " + lecture.Title + " in " + lecture.Room + " at " + lecture.StartHour + ":" + lecture.StartMinute.ToString("00"));
             }
+            
+            RegistryManagementServices registry = new RegistryManagementServices();
+            registry.Url = baseUrl + "RegistryManagement.asmx";
+            mim_write written = registry.WriteCDE(new mim_write {Item = new mim_write_req {
+                header = new header1(), row = new row1 {Item = new eng_unit_typeQUERYTYPE1 {
+                    eu_type_code = 4, eu_type_codeSpecified = true, name = "centimetre", abbrev = "cm"}}}});
+            Console.WriteLine("WriteCDE eng_unit_type centimetre: success " + ((mim_write_ack)written.Item).status.success);
+            mim_query_ack found = (mim_query_ack)registry.QueryCDE(new mim_query {Item = new mim_query_req {
+                header = new header(), row = new row {Item = new eng_unit_typeQUERYTYPE {
+                    filterTYPE = new[] {new filterTYPE {column_name = "name", like_value = "%metre"}}}}}}).Item;
+            Console.WriteLine("QueryCDE eng_unit_type name like %metre: " + found.status.row_count + " rows, first " + ((eng_unit_typeQUERYTYPE)found.row.Item).name);
         }
     }
 }
