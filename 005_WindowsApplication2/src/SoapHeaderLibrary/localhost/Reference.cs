@@ -106,4 +106,24 @@ namespace SoapHeaderLibrary.localhost {
         
         BinarySort2 = 128,
     }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2004/sqltypes")]
+    public enum sqlDbTypeEnum {
+        
+        Int,
+        
+        NVarChar,
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2004/sqltypes")]
+    public enum ParameterDirection {
+        
+        Input,
+        
+        InputOutput,
+    }
 }
