@@ -49,6 +49,31 @@ namespace Example {
                 header = new header(), row = new row {Item = new eng_unit_typeQUERYTYPE {
                     filterTYPE = new[] {new filterTYPE {column_name = "name", like_value = "%metre"}}}}}}).Item;
             Console.WriteLine("QueryCDE eng_unit_type name like %metre: " + queried.status.row_count + " rows, first " + ((eng_unit_typeQUERYTYPE)queried.row.Item).name);
+            
+            CSharpClient.localhost.MedRecWebServices medRec = new CSharpClient.localhost.MedRecWebServices();
+            medRec.Url = baseUrl + "MedRecWebServices.asmx";
+            CSharpClient.localhost.PatientWS patient = medRec.findPatientBySsn("123-45-6789");
+            Console.WriteLine("Patient 123-45-6789: " + patient.firstName + " " + patient.lastName);
+            
+            ConsoleApplication1.localhost.InstantOrder instantOrder = new ConsoleApplication1.localhost.InstantOrder();
+            instantOrder.Url = baseUrl + "InstantOrder.asmx";
+            ConsoleApplication1.localhost.OrderDetails order = instantOrder.OrderItem("jdoe", "s3cret", 1, 2);
+            Console.WriteLine("Order " + order.oderID + ": total " + order.OrderTotal + ", ships " + order.ShipDate.ToShortDateString());
+            
+            Meteo_Tracker_CSharp.localhost.MeteoInfo meteo = new Meteo_Tracker_CSharp.localhost.MeteoInfo();
+            meteo.Url = baseUrl + "MeteoInfo.asmx";
+            Meteo_Tracker_CSharp.localhost.MeteoCenter weather = meteo.WeatherInfo("2.35", "48.85", true);
+            Console.WriteLine("Weather at 48.85, 2.35: " + weather.FormattedData + ", map " + weather.WeatherMap);
+            
+            SELRIVEX.localhost.CollaborationService collaboration = new SELRIVEX.localhost.CollaborationService();
+            collaboration.Url = baseUrl + "CollaborationService.asmx";
+            collaboration.SendGroupMessage(null, 1, "Hello from the example");
+            Console.WriteLine("Group 1: " + string.Join(" | ", collaboration.GetGroupMessage("1")));
+            
+            // The address comes from the appSettings key WindowsApplication1.localhost.SalesServiceService in App.config.
+            WindowsApplication1.localhost.SalesServiceService sales = new WindowsApplication1.localhost.SalesServiceService();
+            WindowsApplication1.localhost.MasterInfos master = sales.getMasterInfos();
+            Console.WriteLine("Sales master data at " + sales.Url + ": " + string.Join(", ", master.customers.Select(c => c.name)) + "; " + string.Join(", ", master.products.Select(p => p.name)));
         }
     }
 }
