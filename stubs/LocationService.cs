@@ -59,6 +59,11 @@ namespace Stubs {
                 Floor = location.Floor, LocationType = location.LocationType, MapData = location.MapData, DistanceFromCurrent = distance};
         }
         
+        private static Location WithUser(Location location, string userId) {
+            location.Description = userId;
+            return location;
+        }
+        
         private static IEnumerable<Location> Nearest(IEnumerable<Location> candidates, Signal[] signalVector) {
             return candidates.Where(l => Fingerprints.ContainsKey(l.Id))
                 .Select(l => Copy(l, Distance(Fingerprints[l.Id], signalVector)))
@@ -151,7 +156,7 @@ namespace Stubs {
                         join l in Locations on p.Value equals l.Id
                         where l.Name == LocationName
                         orderby p.Key
-                        select new Location {Id = l.Id, Name = l.Name, LocationType = l.LocationType, Floor = l.Floor, Description = p.Key}).ToArray();
+                        select WithUser(Copy(l, 0), p.Key)).ToArray();
             }
         }
     }

@@ -66,9 +66,10 @@ namespace Stubs {
                     status = new status {success = false, message_text = "mim_query_req names no table to query"}}};
             }
             filterTYPE[] conditions = (filterTYPE[])asked.GetType().GetProperty("filterTYPE").GetValue(asked) ?? new filterTYPE[0];
+            string table = Table(asked);
             List<object> found;
             lock (Rows) {
-                found = Rows.Where(r => Table(r) == Table(asked) && conditions.All(c => Matches(r, c))).ToList();
+                found = Rows.Where(r => Table(r) == table && conditions.All(c => Matches(r, c))).ToList();
             }
             row first = null;
             if (found.Count > 0) {
