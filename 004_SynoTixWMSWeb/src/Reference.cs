@@ -1169,6 +1169,7 @@ namespace SynoTix.WMSWeb {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Drawing.Image HPic {
             get {
                 return this.hPicField;
