@@ -74,7 +74,7 @@ namespace Stubs {
         [SoapDocumentMethod(Ns + "GetLocationListAjax")]
         public string[] GetLocationListAjax(string prefixText, int count) {
             lock (Lock) {
-                return Locations.Select(l => l.Name).Where(n => n.StartsWith(prefixText ?? "", StringComparison.OrdinalIgnoreCase)).Take(count).ToArray();
+                return ScheduleService.Starting(Locations.Select(l => l.Name), prefixText, count);
             }
         }
         

@@ -38,7 +38,7 @@ namespace Stubs {
                 Weeks = new[] {50, 51}, WeeksString = "50-51", Date = start};
         }
         
-        private static string[] Starting(IEnumerable<string> names, string prefixText, int count) {
+        internal static string[] Starting(IEnumerable<string> names, string prefixText, int count) {
             return names.Where(n => n.StartsWith(prefixText ?? "", StringComparison.OrdinalIgnoreCase)).Take(count).ToArray();
         }
         
